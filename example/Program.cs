@@ -20,4 +20,4 @@ for (int cell = 0; cell < tweaks.Count; cell++)
 }
 
 static string Describe(StrengthBlock strength) =>
-    $"hardness {strength.Hardness?.ToString() ?? "unchanged"}, health {strength.Health?.ToString() ?? "unchanged"}";
+    $"hardness {strength?.Hardness?.ToString() ?? "unchanged"}, health {strength?.Health?.ToString() ?? "unchanged"}";
