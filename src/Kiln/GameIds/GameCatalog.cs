@@ -1,10 +1,10 @@
 namespace Kiln.GameIds;
 
-/// <summary>Provenance: which build you extracted from, and from which Side. Refresh slice.</summary>
+/// <summary>Provenance: which build you extracted from, and from which Side.</summary>
 public static class GameCatalog
 {
     /// <summary>
-    /// These values describe where the identifiers above were taken from; when the buff lists are
+    /// These values describe where the GameIds catalogues were taken from; when the buff lists are
     /// regenerated they should be refreshed together so the record matches the data.
     /// </summary>
     public const string Side = "server";
