@@ -1,6 +1,6 @@
 namespace Kiln.GameIds;
 
-/// <summary>Every game buff: a string-safe constant plus a uint &lt;Prefix&gt;.Ids holder.</summary>
+/// <summary>Every game buff: a string-safe constant plus a uint GameBuffs.Ids holder.</summary>
 public static class GameBuffs
 {
     /// <summary>
